@@ -1,0 +1,15 @@
+namespace GarmeRen.Revit.ExcelReader.Utils
+{
+    class Argument<T> : IArgument<T>
+    {
+        private T _value;
+        public Argument(T value)
+        {
+            _value = value;
+        }
+        /// <summary>
+        /// Explicit implementation, so Value is readable only through IArgument&lt;T&gt;.
+        /// </summary>
+        T IArgument<T>.Value => _value;
+    }
+}

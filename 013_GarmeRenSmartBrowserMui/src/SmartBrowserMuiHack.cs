@@ -1,0 +1,6 @@
+namespace GarmeRen.SmartBrowser.Mui;
+
+/// <summary>
+/// Hack class.
+/// </summary>
+public class SmartBrowserMuiHack;

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using GarmeRen.Wpf.Common.Input;
+
+namespace GarmeRen.CommonControls.LoadFamilies
+{
+    public partial class MultiSelectItemsWithButtonControl : UserControl
+    {
+        public MultiSelectItemsWithButtonControl()
+        {
+            // Must run first; dgPersonalLibrary is null until InitializeComponent loads the XAML.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+using GarmeRen.CommonControls.UI.ItemsSelection;
+
+namespace GarmeRen.CommonControls.UI.ItemsSelection;
+
+public partial class ListViewItemSelectionView : UserControl
+{
+    public ListViewItemSelectionView()
+    {
+        // Loads the XAML; named elements stay null until this runs.
+        InitializeComponent();
+    }
+}
