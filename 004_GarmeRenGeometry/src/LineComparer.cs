@@ -14,9 +14,8 @@ namespace GarmeRen.Geometry
         {
             try
             {
-                // Hash joins both end points' text in stored order, so lines with reversed ends
-                // that LineUtils treats as equal would hash differently.
-                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
+                // Combined without regard to order, so lines with reversed ends hash alike.
+                return CurveUtils.GetEndPoint(obj, 0).ToString().GetHashCode() ^ CurveUtils.GetEndPoint(obj, 1).ToString().GetHashCode();
             }
             catch
             {

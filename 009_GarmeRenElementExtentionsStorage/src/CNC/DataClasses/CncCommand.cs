@@ -1,0 +1,6 @@
+namespace GarmeRen.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

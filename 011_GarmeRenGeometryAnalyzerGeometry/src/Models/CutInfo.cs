@@ -1,0 +1,7 @@
+namespace GarmeRen.GeometryAnalyzer.Models {
+    public class CutInfo {
+    }
+
+    public class FaceInfo {
+    }
+}
