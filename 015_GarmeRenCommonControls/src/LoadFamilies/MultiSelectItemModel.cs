@@ -8,11 +8,11 @@ namespace GarmeRen.CommonControls.LoadFamilies
     /// Wraps one item with two mutually exclusive flags, local load and web load. Setting either to
     /// true clears the other, and both may be false.
     /// </summary>
-    public class SelectItemModel<T> : INotifyPropertyChanged
+    public class MultiSelectItemModel<T> : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public SelectItemModel() { }
+        public MultiSelectItemModel() { }
 
 
         private T _item;
@@ -65,7 +65,7 @@ namespace GarmeRen.CommonControls.LoadFamilies
 
             set { _item = value; }
         }
-        public SelectItemModel(T item, bool isSelectedLoad, bool isSelectedWebLoad)
+        public MultiSelectItemModel(T item, bool isSelectedLoad, bool isSelectedWebLoad)
         {
 
             // Order matters: if both arguments are true, the web flag wins and IsSelectedLoad ends

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using GarmeRen.Wpf.Common.Input;
 
 namespace GarmeRen.CommonControls.LoadFamilies
 {

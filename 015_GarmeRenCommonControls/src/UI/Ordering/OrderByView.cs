@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace GarmeRen.CommonControls.UI.Ordering;
+
+public class OrderByView : UserControl
+{
+}

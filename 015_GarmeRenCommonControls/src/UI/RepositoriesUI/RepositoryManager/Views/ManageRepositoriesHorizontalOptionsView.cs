@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace GarmeRen.CommonControls.UI.RepositoriesUI.RepositoryManager.Views;
+
+public class ManageRepositoriesHorizontalOptionsView : UserControl
+{
+}

@@ -1,0 +1,6 @@
+namespace GarmeRen.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

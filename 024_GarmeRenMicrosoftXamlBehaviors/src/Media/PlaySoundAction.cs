@@ -1,0 +1,6 @@
+namespace GarmeRen.Microsoft.Xaml.Behaviors.Media
+{
+    public class PlaySoundAction
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarmeRen.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}
