@@ -1,4 +1,5 @@
 using GarmeRen.CncUtils.Model.FileNamimg.Providers;
+using GarmeRen.CncUtils.Service.CncDataFormat;
 using Autodesk.Revit.DB;
 
 namespace GarmeRen.CncWood.Service.CncDataFormat;

@@ -1,0 +1,6 @@
+namespace GarmeRen.CompoundStructureExtensions.Classes
+{
+    public class CompoundStructureLayerInfo
+    {
+    }
+}

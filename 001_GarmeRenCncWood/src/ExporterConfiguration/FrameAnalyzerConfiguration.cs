@@ -1,0 +1,10 @@
+namespace GarmeRen.CncWood.ExporterConfiguration
+{
+    public class FrameAnalyzerConfiguration
+    {
+    }
+
+    public interface ICncFrame
+    {
+    }
+}

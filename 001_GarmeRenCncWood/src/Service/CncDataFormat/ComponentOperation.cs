@@ -1,0 +1,9 @@
+namespace GarmeRen.CncWood.Service.CncDataFormat;
+
+public class ComponentOperation
+{
+}
+
+public class LayeredHostM
+{
+}

@@ -1,0 +1,6 @@
+namespace GarmeRen.Revit.InsertExtensions.Model
+{
+    public class ElementHost
+    {
+    }
+}

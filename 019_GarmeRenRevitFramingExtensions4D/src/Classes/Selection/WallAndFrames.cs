@@ -1,0 +1,6 @@
+namespace GarmeRen.Revit.FramingExtensions4D.Classes.Selection
+{
+    public class WallAndFrames
+    {
+    }
+}
