@@ -17,7 +17,7 @@ public class CommonControlsTests
     }
 
     [Fact]
-    public void JsonDeserializer_ReadsFilesAndUrls_MalformedGivesDefault_SerializeRoundTrips()
+    public void JsonDeserializer_ReadsFilesAndUrls_MalformedGivesDefaultExceptFromPath_SerializeRoundTrips()
     {
         var file = Path.GetTempFileName();
         var listFile = Path.GetTempFileName();
@@ -31,6 +31,9 @@ public class CommonControlsTests
                 JsonDeserializer<Family>.DeserializeJsonFromPathList(listFile).ConvertAll(f => f.Name));
             Assert.Equal("Door", JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(file).AbsoluteUri).Name);
             Assert.Null(JsonDeserializer<Family>.DeserializeJson("{\"Name\":"));
+            File.WriteAllText(file, "{\"Name\":");
+            Assert.Null(JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(file).AbsoluteUri));
+            Assert.ThrowsAny<Exception>(() => JsonDeserializer<Family>.DeserializeJsonFromPath(file));
 
             var json = JsonDeserializer<Family>.Serialize(new Family { Name = "Window", Count = 2 });
             var back = JsonDeserializer<Family>.DeserializeJson(json);
