@@ -1,5 +1,6 @@
 // Small working replacement for the maker's localization library (Ac.Mui): looks strings up in an
 // assembly's embedded string resources for the current Language, falling back to a default.
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -48,11 +49,19 @@ namespace Ac.Mui
             if (assembly == null || string.IsNullOrEmpty(key))
                 return null;
             var culture = new CultureInfo(language ?? Language);
-            return assembly.GetManifestResourceNames()
-                .Where(name => name.EndsWith(".resources"))
-                .Select(name => new ResourceManager(name.Substring(0, name.Length - ".resources".Length), assembly)
-                    .GetString(key, culture))
+            return Managers.GetOrAdd(assembly, ManagersOf)
+                .Select(manager => manager.GetString(key, culture))
                 .FirstOrDefault(text => text != null);
         }
+
+        /// <summary>One resource manager per resource file, kept so its loaded strings are reused.</summary>
+        private static readonly ConcurrentDictionary<Assembly, ResourceManager[]> Managers =
+            new ConcurrentDictionary<Assembly, ResourceManager[]>();
+
+        private static ResourceManager[] ManagersOf(Assembly assembly) =>
+            assembly.GetManifestResourceNames()
+                .Where(name => name.EndsWith(".resources"))
+                .Select(name => new ResourceManager(name.Substring(0, name.Length - ".resources".Length), assembly))
+                .ToArray();
     }
 }
