@@ -15,5 +15,10 @@ namespace GarmeRen.Wpf.Extensions.Base
         public virtual void ViewLoaded()
         {
         }
+
+        protected void OnClose(bool dialogResult)
+        {
+            Close?.Invoke(dialogResult);
+        }
     }
 }

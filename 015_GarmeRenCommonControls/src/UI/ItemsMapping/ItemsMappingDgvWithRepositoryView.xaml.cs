@@ -29,7 +29,11 @@ public partial class ItemsMappingDgvWithRepositoryView : Window
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
         }
 
-        (DataContext as ViewModelBase)?.ViewLoaded();
+        if (DataContext is ViewModelBase vm)
+        {
+            vm.Close += CloseView;
+            vm.ViewLoaded();
+        }
     }
 
     /// <param name="b"></param>
