@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using GarmeRen.CommonControls.UI.ItemsSelection;
 
 namespace GarmeRen.CommonControls.UI.ItemsSelection;
 

@@ -15,17 +15,17 @@ namespace GarmeRen.CncWood.Service.Frame.LayeredFrame
     /// </summary>
     public class WallAndFramesInitialData
     {
-        public GarmeRen.Revit.FramingExtensions4D.Classes.Selection.WallAndFrames Frame { get; private set; }
+        public WallAndFrames Frame { get; private set; }
         public HostObjectAttrbutesAndLayerInfo FrameHostConfig { get; private set; }
-        public List<GarmeRen.CompoundStructureExtensions.Classes.CompoundStructureLayerInfo> Layers { get; private set; }
+        public List<CompoundStructureLayerInfo> Layers { get; private set; }
 
         /// <summary>
         /// No null checks; the list is kept by reference, so later changes by the caller show
         /// through Layers.
         /// </summary>
-        public WallAndFramesInitialData(GarmeRen.Revit.FramingExtensions4D.Classes.Selection.WallAndFrames frame,
+        public WallAndFramesInitialData(WallAndFrames frame,
                                         HostObjectAttrbutesAndLayerInfo frameHostConfig,
-                                        List<GarmeRen.CompoundStructureExtensions.Classes.CompoundStructureLayerInfo> layers)
+                                        List<CompoundStructureLayerInfo> layers)
         {
             this.Frame = frame;
             this.FrameHostConfig = frameHostConfig;

@@ -65,7 +65,7 @@ namespace GarmeRen.CncWood.BuisnessLogic.CncDataFormat.Implementations.EasyFrame
                                     // inches rounded to 3 places, then rounded again to 2.
                                     // Math.Round rounds half to even, so 0.875 becomes 0.88 and
                                     // 0.625 becomes 0.62.
-                                    holeDiameter = Math.Round(GarmeRen.Revit.UnitUtilities.MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(holeDiameter, structuralElementMathed.E.Document, 3), 2);
+                                    holeDiameter = Math.Round(MyUnit.ConvertToDecimalInchesFromApiWithRoundingSpecified(holeDiameter, structuralElementMathed.E.Document, 3), 2);
                                     optional.Diameter = holeDiameter;
                                 }
                             }
